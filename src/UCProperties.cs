@@ -86,20 +86,31 @@ namespace SSOAgentUI
                     // already written by Update.
                     if (svcName != null && svcName.Trim() != "")
                     {
-                        ServiceController svcControler = new ServiceController(svcName);
-
-                        // Wait for Stopped before Start, since Start is not issued while the
-                        // service is still stopping. Both waits block the UI thread.
-                        if (svcControler.Status != ServiceControllerStatus.Stopped)
+                        using (ServiceController svcControler = new ServiceController(svcName))
                         {
-                            svcControler.Stop();
-                            svcControler.WaitForStatus(ServiceControllerStatus.Stopped);
+                            // Wait for Stopped before Start, since Start is not issued while the
+                            // service is still stopping. Both waits block the UI thread, each for
+                            // at most 30 seconds.
+                            try
+                            {
+                                if (svcControler.Status != ServiceControllerStatus.Stopped)
+                                {
+                                    svcControler.Stop();
+                                    svcControler.WaitForStatus(ServiceControllerStatus.Stopped, TimeSpan.FromSeconds(30));
+                                }
+                                svcControler.Start();
+                                svcControler.WaitForStatus(ServiceControllerStatus.Running, TimeSpan.FromSeconds(30));
+                            }
+                            catch (System.ServiceProcess.TimeoutException)
+                            {
+                                MessageBox.Show("Agent configuration settings saved, but service restart timed out!");
+                                return;
+                            }
                         }
-                        svcControler.Start();
-                        svcControler.WaitForStatus(ServiceControllerStatus.Running);
 
-                        // m_config moves to the new values only after a successful save. After a
-                        // failed update, a retry still counts as a network change.
+                        // m_config moves to the new values only after a successful save and restart.
+                        // After a failed update or a timed-out restart, a retry still counts as a
+                        // network change.
                         m_config = conf;
                         MessageBox.Show("Agent configuration settings saved and service restarted!");
                     }

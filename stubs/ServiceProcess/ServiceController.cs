@@ -3,6 +3,7 @@
 // program runs (a service starts out Running) and writes every stop and start to standard output.
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Threading;
 
 namespace System.ServiceProcess
@@ -13,7 +14,7 @@ namespace System.ServiceProcess
         Running = 4
     }
 
-    public class ServiceController
+    public class ServiceController : Component
     {
         private static readonly Dictionary<string, ServiceControllerStatus> states = new Dictionary<string, ServiceControllerStatus>();
 
@@ -46,10 +47,15 @@ namespace System.ServiceProcess
             SetStatus(ServiceControllerStatus.Running, "started");
         }
 
-        public void WaitForStatus(ServiceControllerStatus desiredStatus)
+        public void WaitForStatus(ServiceControllerStatus desiredStatus, TimeSpan timeout)
         {
+            DateTime end = DateTime.UtcNow + timeout;
             while (Status != desiredStatus)
             {
+                if (DateTime.UtcNow >= end)
+                {
+                    throw new TimeoutException("Service " + serviceName + " did not reach " + desiredStatus + ".");
+                }
                 Thread.Sleep(250);
             }
         }
@@ -61,6 +67,13 @@ namespace System.ServiceProcess
                 states[serviceName] = status;
             }
             Console.WriteLine("Service " + serviceName + " " + action + ".");
+        }
+    }
+
+    public class TimeoutException : SystemException
+    {
+        public TimeoutException(string message) : base(message)
+        {
         }
     }
 }
