@@ -33,7 +33,7 @@ namespace SSOAgentUI
             this.colImage = new System.Windows.Forms.DataGridViewImageColumn();
             this.colFriendlyname = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colIP = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Column1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colStatus = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.timerRefresh = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.dgvExchangeServer)).BeginInit();
             this.SuspendLayout();
@@ -51,7 +51,7 @@ namespace SSOAgentUI
             this.colImage,
             this.colFriendlyname,
             this.colIP,
-            this.Column1});
+            this.colStatus});
             this.dgvExchangeServer.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvExchangeServer.EnableHeadersVisualStyles = false;
             this.dgvExchangeServer.Location = new System.Drawing.Point(0, 0);
@@ -88,12 +88,12 @@ namespace SSOAgentUI
             this.colIP.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.colIP.Width = 120;
             // 
-            // Column1
+            // colStatus
             // 
-            this.Column1.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.Column1.HeaderText = "Status";
-            this.Column1.Name = "Column1";
-            this.Column1.ReadOnly = true;
+            this.colStatus.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.colStatus.HeaderText = "Status";
+            this.colStatus.Name = "colStatus";
+            this.colStatus.ReadOnly = true;
             // 
             // timerRefresh
             // 
@@ -120,7 +120,7 @@ namespace SSOAgentUI
         private System.Windows.Forms.DataGridViewImageColumn colImage;
         private System.Windows.Forms.DataGridViewTextBoxColumn colFriendlyname;
         private System.Windows.Forms.DataGridViewTextBoxColumn colIP;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Column1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colStatus;
         private System.Windows.Forms.Timer timerRefresh;
     }
 }
